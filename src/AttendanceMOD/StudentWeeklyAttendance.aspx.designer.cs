@@ -1783,3 +1783,64 @@ namespace ASP {
     }
 }
 #pragma warning restore 1591
+
+public partial class StudentWeeklyAttendance {
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
+    protected global::System.Web.UI.WebControls.Label lblbach;
+    protected global::System.Web.UI.WebControls.TextBox txtbatch;
+    protected global::System.Web.UI.WebControls.CheckBox chkbatch;
+    protected global::System.Web.UI.WebControls.CheckBoxList chklsbatch;
+    protected global::System.Web.UI.WebControls.Panel pbatch;
+    protected global::AjaxControlToolkit.PopupControlExtender pceSelections;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel2;
+    protected global::System.Web.UI.WebControls.Label lbldegree;
+    protected global::System.Web.UI.WebControls.TextBox txtdegree;
+    protected global::System.Web.UI.WebControls.CheckBox chkdegree;
+    protected global::System.Web.UI.WebControls.CheckBoxList chklstdegree;
+    protected global::System.Web.UI.WebControls.Panel pdegree;
+    protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender1;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel1;
+    protected global::System.Web.UI.WebControls.Label lblbranch;
+    protected global::System.Web.UI.WebControls.TextBox txtbranch;
+    protected global::System.Web.UI.WebControls.CheckBox chkbranch;
+    protected global::System.Web.UI.WebControls.CheckBoxList chklstbranch;
+    protected global::System.Web.UI.WebControls.Panel pbranch;
+    protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender2;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel3;
+    protected global::System.Web.UI.WebControls.Label lblsec;
+    protected global::System.Web.UI.WebControls.TextBox txtsec;
+    protected global::System.Web.UI.WebControls.CheckBox chksec;
+    protected global::System.Web.UI.WebControls.CheckBoxList chklssec;
+    protected global::System.Web.UI.WebControls.Panel psec;
+    protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender3;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel4;
+    protected global::System.Web.UI.WebControls.Label lblfrom;
+    protected global::System.Web.UI.WebControls.TextBox txtfrom;
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender2;
+    protected global::System.Web.UI.WebControls.Label lblto;
+    protected global::System.Web.UI.WebControls.TextBox txtto;
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender1;
+    protected global::System.Web.UI.WebControls.CheckBox chkdate;
+    protected global::System.Web.UI.WebControls.Button btngo;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel_go;
+    protected global::System.Web.UI.WebControls.Label lblnorec;
+    protected global::System.Web.UI.WebControls.Label errmsg;
+    protected global::System.Web.UI.WebControls.Image imgLeftLogo2;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl spCollegeName;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl spAddr;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl spReportName;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl spDegreeName;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl spSem;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl spProgremme;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl spSection;
+    protected global::System.Web.UI.WebControls.GridView Showgrid;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl divMainContents;
+    protected global::System.Web.UI.WebControls.Label lblexcelname;
+    protected global::System.Web.UI.WebControls.TextBox txtexcelname;
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender2;
+    protected global::System.Web.UI.WebControls.Button btnxl;
+    protected global::System.Web.UI.WebControls.Button btnprintmaster;
+    protected global::NewPrintMaster Printcontrol;
+    protected global::System.Web.UI.WebControls.Button btnPrint;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel5;
+}

@@ -23,6 +23,7 @@ public partial class TTSelectionSettings : System.Web.UI.Page
         if (!IsPostBack)
         {
             GlobalFunctions GF = new GlobalFunctions();
+            GF.FillDropDown(ddlCollege, "Select college_code,collname from collinfo order by college_code", true);
 
             GF.FillDropDown(ddlEduLev, "Select CODE,DESCRIPTION from QuickDBvw WHERE Param_CD='EDULEVEL' and flag=1 order by funorder", true);
             GF.FillDropDown(ddlcourse, "Select distinct course_code,course_name+'-'+ coursecode_period as courses from coursemaster order by course_code", true);
@@ -58,19 +59,19 @@ public partial class TTSelectionSettings : System.Web.UI.Page
             {
                 sSql = sSql + "where College_Name=@CollegeName";
             }
-            if (ddlbatch.SelectedIndex > 0)
+            if (ddlbatch.SelectedIndex >= 0)
             {
                 sSql = sSql + " and Batch_code=@BatchCode";
             }
-            if (ddlcourse.SelectedIndex > 0)
+            if (ddlcourse.SelectedIndex >= 0)
             {
                 sSql = sSql + " and Course_Code=@CourseCode";
             }
-            if (ddlBranch.SelectedIndex > 0)
+            if (ddlBranch.SelectedIndex >= 0)
             {
                 sSql = sSql + " and Branch_Code=@BranchCode";
             }
-            if (ddlStream.SelectedIndex > 0)
+            if (ddlStream.SelectedIndex >= 0)
             {
                 sSql = sSql + " and Stream=@Stream";
             }
@@ -147,6 +148,7 @@ public partial class TTSelectionSettings : System.Web.UI.Page
         txtLogDate.Text = Convert.ToDateTime(DateTime.Now.Date.ToString()).ToString("dd-MM-yyyy");
         ceLogDateTo.SelectedDate = DateTime.Now.Date;
         txtLogDateTo.Text = Convert.ToDateTime(DateTime.Now.Date.ToString()).ToString("dd-MM-yyyy");
+        txtTTSelectFrom.Text = txtTTSelectTo.Text = txtETSelectFrom.Text = txtETSelectTo.Text = "";
 
         ddlLogHrs.SelectedValue = "9";
         ddlLogMin.SelectedValue = "0";
@@ -202,11 +204,39 @@ public partial class TTSelectionSettings : System.Web.UI.Page
         con.Close();
     }
     #endregion
+    #region TermListBox
+    void TermListBox(DropDownList ddl)
+    {
+        ddl.Items.Clear();
+    }
+    #endregion
 
     #endregion
     #endregion
 
     #region Events
+    #region DropDownList_Events
+    protected void ddlCollege_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        GetExistingSettings();
+    }
+    protected void ddlbatch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        GetExistingSettings();
+    }
+    protected void ddlEdulevel_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        GetExistingSettings();
+    }
+    protected void ddlcourse_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+        GetExistingSettings();
+    }
+    protected void ddlBranch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        GetExistingSettings();
+    }
+    #endregion
     #region Button_Click_Events
     protected void btn_errorclose_Click(object sender, EventArgs e)
     {
