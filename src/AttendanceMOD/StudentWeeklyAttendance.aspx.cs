@@ -117,6 +117,7 @@ public partial class StudentWeeklyAttendance : System.Web.UI.Page
         btnxl.Visible = visible;
         btnprintmaster.Visible = visible;
         btnPrint.Visible = visible;
+        Printcontrol.Visible = false;
     }
 
     // Checks From and To; on a fault the message shows and the report hides.
