@@ -19,4 +19,4 @@ echo "Time Table Selection Settings: http://127.0.0.1:8080/AttendanceMOD/TTSelec
 echo "Student Weekly Report:         http://127.0.0.1:8080/AttendanceMOD/StudentWeeklyAttendance.aspx"
 trap 'stop_all; exit 0' INT TERM
 echo "Ctrl-C stops them."
-while true; do sleep 3600; done
+while true; do sleep 1; done
