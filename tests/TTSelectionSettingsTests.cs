@@ -80,15 +80,16 @@ public class TTSelectionSettingsTests
         var form = await OpenInstitute();
         await form.Post("ddlcourse", ("ddlcourse", "20"));
         await form.Post("ddlBranch", ("ddlBranch", "20-MEC"));
-        var first = Settings(11);
-        await form.Click("btnSaveSettings", first);
-        Assert.Equal("Settings saved successfully", form.Text("lbl_alert"));
         await form.Post("ddlbatch", ("ddlbatch", "2026"));
-        AssertDefaults(form);
         var second = Settings(17);
         await form.Click("btnSaveSettings", second);
         Assert.Equal("Settings saved successfully", form.Text("lbl_alert"));
-        await form.Click("btnSaveSettings", second);
+        await form.Post("ddlbatch", ("ddlbatch", "2025"));
+        AssertDefaults(form);
+        var first = Settings(11);
+        await form.Click("btnSaveSettings", first);
+        Assert.Equal("Settings saved successfully", form.Text("lbl_alert"));
+        await form.Click("btnSaveSettings", first);
 
         form = await OpenInstitute();
         await form.Post("ddlcourse", ("ddlcourse", "20"));
@@ -97,9 +98,9 @@ public class TTSelectionSettingsTests
         await form.Post("ddlbatch", ("ddlbatch", "2026"));
         AssertShows(form, second);
         Assert.Equal(2, Count("select count(*) from ttselectionsettings where Branch_Code='20-MEC'"));
-        Assert.Equal(1, Count("select count(*) from ttselectionsettings where Branch_Code='20-MEC' and batch_code='2026' and entryreportedby='30'"));
+        Assert.Equal(1, Count("select count(*) from ttselectionsettings where Branch_Code='20-MEC' and batch_code='2025' and entryreportedby='30'"));
         Assert.Equal(logs + 3, Count("select count(*) from ttselection_log_once"));
-        Assert.Equal(2, Count("select count(*) from ttselection_log_once where TTClick='2026-12-19' and TTClickMinutes=17 and userselfcode='1'"));
+        Assert.Equal(2, Count("select count(*) from ttselection_log_once where TTClick='2026-12-13' and TTClickMinutes=11 and userselfcode='1'"));
     }
 
     [Fact]
