@@ -24,7 +24,7 @@ document.addEventListener('click', function (e) {
     });
     if (id) {
         var p = document.getElementById(id), r = t.getBoundingClientRect();
-        p.style.position = 'absolute'; p.style.zIndex = 1000;
+        p.style.position = 'absolute'; p.style.zIndex = 1000; p.style.backgroundColor = 'white';
         p.style.left = (r.left + window.scrollX) + 'px'; p.style.top = (r.bottom + window.scrollY) + 'px';
         p.style.display = 'block';
     }
