@@ -7,7 +7,7 @@ public class GlobalFunctions
 {
     #region FillDropDown
     // Replaces the list's items with the query's rows: first column the value, last column the text.
-    public void FillDropDown(DropDownList ddl, string sql, bool addSelect)
+    public void FillDropDown(ListControl ddl, string sql, bool addSelect)
     {
         DataTable dt = new DataTable();
         using (SqlDataAdapter oda = new SqlDataAdapter(sql, ConfigurationManager.ConnectionStrings["Connection String"].ConnectionString))

@@ -63,10 +63,7 @@ public partial class StudentWeeklyAttendance : System.Web.UI.Page
         cbl.Items.Clear();
         if (sql != null)
         {
-            foreach (DataRow dr in GetData(sql).Rows)
-            {
-                cbl.Items.Add(new ListItem(dr[dr.Table.Columns.Count - 1].ToString(), dr[0].ToString()));
-            }
+            new GlobalFunctions().FillDropDown(cbl, sql, false);
         }
         SelectAll(cbl, chk, txt, name, true);
     }
