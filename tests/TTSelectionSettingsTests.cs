@@ -74,7 +74,7 @@ public class TTSelectionSettingsTests
     }
 
     [Fact]
-    public async Task T3_Save_keeps_each_batch_settings_apart()
+    public async Task T3_Save_keeps_each_batch_and_edu_level_settings_apart()
     {
         long logs = Count("select count(*) from ttselection_log_once");
         var form = await OpenInstitute();
@@ -90,6 +90,8 @@ public class TTSelectionSettingsTests
         await form.Click("btnSaveSettings", first);
         Assert.Equal("Settings saved successfully", form.Text("lbl_alert"));
         await form.Click("btnSaveSettings", first);
+        await form.Post("ddlEduLev", ("ddlEduLev", "2"));
+        await form.Click("btnSaveSettings", Settings(21));
 
         form = await OpenInstitute();
         await form.Post("ddlcourse", ("ddlcourse", "20"));
@@ -97,9 +99,9 @@ public class TTSelectionSettingsTests
         AssertShows(form, first);
         await form.Post("ddlbatch", ("ddlbatch", "2026"));
         AssertShows(form, second);
-        Assert.Equal(2, Count("select count(*) from ttselectionsettings where Branch_Code='20-MEC'"));
-        Assert.Equal(1, Count("select count(*) from ttselectionsettings where Branch_Code='20-MEC' and batch_code='2025' and entryreportedby='30'"));
-        Assert.Equal(logs + 3, Count("select count(*) from ttselection_log_once"));
+        Assert.Equal(3, Count("select count(*) from ttselectionsettings where Branch_Code='20-MEC'"));
+        Assert.Equal(1, Count("select count(*) from ttselectionsettings where Branch_Code='20-MEC' and batch_code='2025' and edulevel='0' and entryreportedby='30'"));
+        Assert.Equal(logs + 4, Count("select count(*) from ttselection_log_once"));
         Assert.Equal(2, Count("select count(*) from ttselection_log_once where TTClick='2026-12-13' and TTClickMinutes=11 and userselfcode='1'"));
     }
 

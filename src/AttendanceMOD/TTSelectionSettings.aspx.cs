@@ -63,6 +63,10 @@ public partial class TTSelectionSettings : System.Web.UI.Page
             {
                 sSql = sSql + " and Batch_code=@BatchCode";
             }
+            if (ddlEduLev.SelectedIndex >= 0)
+            {
+                sSql = sSql + " and edulevel=@EduLevel";
+            }
             if (ddlcourse.SelectedIndex >= 0)
             {
                 sSql = sSql + " and Course_Code=@CourseCode";
@@ -258,7 +262,7 @@ public partial class TTSelectionSettings : System.Web.UI.Page
 
             if (btnSaveSettings.Text.Trim().ToLower() == "update")
             {
-                sSql = sSql + " if exists (select * from ttselectionsettings where college_code = @CollegeCode and batch_code=@BatchCode and edulevel=@EduLevel and Course_Code=@CourseCode and Branch_Code=@BranchCode and Stream=@Stream)";
+                sSql = " if exists (select * from ttselectionsettings where college_code = @CollegeCode and batch_code=@BatchCode and edulevel=@EduLevel and Course_Code=@CourseCode and Branch_Code=@BranchCode and Stream=@Stream)";
                 sSql = sSql + " begin ";
                 sSql = sSql + "Update ttselectionsettings set College_Name=@CollegeName,";
                 sSql = sSql + "Batch_Name=@BatchName,";
@@ -313,7 +317,6 @@ public partial class TTSelectionSettings : System.Web.UI.Page
                 sSql = sSql + "@ETClickToHours,";
                 sSql = sSql + "@ETClickToMinutes,";
                 sSql = sSql + "@UserCode,";
-                sSql = sSql + "@Now, ";
                 sSql = sSql + "@Now,";
                 sSql = sSql + "@UserSelfCode)";
                 sSql = sSql + " End ";
