@@ -149,9 +149,9 @@ public partial class TTSelectionSettings : System.Web.UI.Page
         cmd.Parameters.AddWithValue("@Stream", ddlStream.SelectedItem.Text);
 
         celogDate.SelectedDate = DateTime.Now.Date;
-        txtLogDate.Text = Convert.ToDateTime(DateTime.Now.Date.ToString()).ToString("dd-MM-yyyy");
+        txtLogDate.Text = DateTime.Now.Date.ToString("dd-MM-yyyy");
         ceLogDateTo.SelectedDate = DateTime.Now.Date;
-        txtLogDateTo.Text = Convert.ToDateTime(DateTime.Now.Date.ToString()).ToString("dd-MM-yyyy");
+        txtLogDateTo.Text = DateTime.Now.Date.ToString("dd-MM-yyyy");
         txtTTSelectFrom.Text = txtTTSelectTo.Text = txtETSelectFrom.Text = txtETSelectTo.Text = "";
 
         ddlLogHrs.SelectedValue = "9";
@@ -390,7 +390,7 @@ public partial class TTSelectionSettings : System.Web.UI.Page
         catch (Exception ex)
         {
             imgdiv2.Visible = true;
-            lbl_alert.Text = ex.Message.ToString();
+            lbl_alert.Text = ex.Message;
             lbl_alert.Visible = true;
             return;
         }
