@@ -14,7 +14,7 @@ public partial class TTSelectionSettings : System.Web.UI.Page
 {
     #region Variables
     string sSql;
-    bool faflag = false;
+    bool saved = false;
     #endregion
 
     #region Pageload
@@ -378,9 +378,9 @@ public partial class TTSelectionSettings : System.Web.UI.Page
                 sSql = sSql + "@UserSelfCode)";
             }
 
-            faflag = (ExecuteSettingsQuery(sSql) > 0);
+            saved = (ExecuteSettingsQuery(sSql) > 0);
 
-            if (faflag)
+            if (saved)
             {
                 imgdiv2.Visible = true;
                 lbl_alert.Text = "Settings saved successfully";
