@@ -1,6 +1,6 @@
 using System.Globalization;
 
-// Jobs W1-W7 of the Student Weekly Report, on the data of data.sql.
+// The Student Weekly Report, on the data of data.sql.
 public class StudentWeeklyAttendanceTests
 {
     const string Page = "StudentWeeklyAttendance.aspx";
@@ -15,7 +15,7 @@ public class StudentWeeklyAttendanceTests
     }
 
     [Fact]
-    public async Task W1_Open_fills_and_ticks_every_list()
+    public async Task Open_fills_and_ticks_every_list()
     {
         var form = await WebForm.Open(Page);
         Assert.Contains("AT19-Student Weekly Report", form.Html);
@@ -33,7 +33,7 @@ public class StudentWeeklyAttendanceTests
     }
 
     [Fact]
-    public async Task W2_Ticks_update_counts_and_reload_the_lists_below()
+    public async Task Ticks_update_counts_and_reload_the_lists_below()
     {
         var form = await WebForm.Open(Page);
         await form.Post("chklstdegree$1", ("chklstdegree$1", null));
@@ -59,7 +59,7 @@ public class StudentWeeklyAttendanceTests
     }
 
     [Fact]
-    public async Task W3_From_after_To_or_a_bad_date_hides_the_report()
+    public async Task From_after_To_or_a_bad_date_hides_the_report()
     {
         var form = await Report();
         Assert.True(form.Shows("Showgrid"));
@@ -74,7 +74,7 @@ public class StudentWeeklyAttendanceTests
     }
 
     [Fact]
-    public async Task W4_Go_shows_a_row_per_student_with_marks_and_totals()
+    public async Task Go_shows_a_row_per_student_with_marks_and_totals()
     {
         var form = await Report();
         var rows = form.GridRows();
@@ -100,7 +100,7 @@ public class StudentWeeklyAttendanceTests
     }
 
     [Fact]
-    public async Task W4_Ticks_filter_the_students()
+    public async Task Ticks_filter_the_students()
     {
         var form = await Report(("chklssec$2", null));
         Assert.Equal(new[] { "S01", "S02", "S04" }, form.GridRows().Skip(1).Select(r => r[1]));
@@ -117,7 +117,7 @@ public class StudentWeeklyAttendanceTests
     }
 
     [Fact]
-    public async Task W5_Export_Excel_needs_a_report_name_then_downloads_the_report()
+    public async Task Export_Excel_needs_a_report_name_then_downloads_the_report()
     {
         var form = await Report();
         await form.Click("btnxl");
@@ -131,7 +131,7 @@ public class StudentWeeklyAttendanceTests
     }
 
     [Fact]
-    public async Task W6_Print_shows_a_printable_copy_and_opens_the_print_dialog()
+    public async Task Print_shows_a_printable_copy_and_opens_the_print_dialog()
     {
         var form = await Report();
         await form.Click("btnprintmaster");
@@ -143,7 +143,7 @@ public class StudentWeeklyAttendanceTests
     }
 
     [Fact]
-    public async Task W7_Direct_Print_prints_the_report_in_a_new_window_without_a_postback()
+    public async Task Direct_Print_prints_the_report_in_a_new_window_without_a_postback()
     {
         var form = await Report();
         Assert.Contains("onclick=\"return PrintPanel();\" id=\"ctl00_MainContent_btnPrint\"", form.Html);

@@ -1,6 +1,6 @@
 using Microsoft.Data.Sqlite;
 
-// Jobs T1-T4 of Time Table Selection Settings, on the data of data.sql.
+// Time Table Selection Settings, on the data of data.sql.
 public class TTSelectionSettingsTests
 {
     const string Page = "TTSelectionSettings.aspx";
@@ -41,7 +41,7 @@ public class TTSelectionSettingsTests
     }
 
     [Fact]
-    public async Task T1_Open_fills_the_lists_and_shows_the_defaults()
+    public async Task Open_fills_the_lists_and_shows_the_defaults()
     {
         var form = await WebForm.Open(Page);
         Assert.Equal(new[] { "--Select--", "Test Institute" }, form.OptionTexts("ddlCollege"));
@@ -56,7 +56,7 @@ public class TTSelectionSettingsTests
     }
 
     [Fact]
-    public async Task T2_Changing_the_selection_shows_its_settings_or_the_defaults()
+    public async Task Changing_the_selection_shows_its_settings_or_the_defaults()
     {
         var form = await OpenInstitute();
         await form.Post("ddlEduLev", ("ddlEduLev", "1"));
@@ -74,7 +74,7 @@ public class TTSelectionSettingsTests
     }
 
     [Fact]
-    public async Task T3_Save_keeps_each_batch_and_edu_level_settings_apart()
+    public async Task Save_keeps_each_batch_and_edu_level_settings_apart()
     {
         long logs = Count("select count(*) from ttselection_log_once");
         var form = await OpenInstitute();
@@ -106,7 +106,7 @@ public class TTSelectionSettingsTests
     }
 
     [Fact]
-    public async Task T3_An_empty_date_saves_nothing_and_T4_ok_closes_the_alert()
+    public async Task An_empty_date_saves_nothing_and_ok_closes_the_alert()
     {
         var form = await OpenInstitute();
         await form.Post("ddlBranch", ("ddlBranch", "10-ECE"));
@@ -120,7 +120,7 @@ public class TTSelectionSettingsTests
     }
 
     [Fact]
-    public async Task T3_Save_without_an_institute_shows_the_database_error()
+    public async Task Save_without_an_institute_shows_the_database_error()
     {
         var form = await WebForm.Open(Page);
         await form.Click("btnSaveSettings", Settings(5));
