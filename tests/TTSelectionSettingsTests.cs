@@ -120,11 +120,21 @@ public class TTSelectionSettingsTests
     }
 
     [Fact]
-    public async Task Save_without_an_institute_shows_the_database_error()
+    public async Task Save_without_an_institute_keeps_the_institute_settings_of_the_selection()
     {
-        var form = await WebForm.Open(Page);
-        await form.Click("btnSaveSettings", Settings(5));
-        Assert.Contains("syntax", form.Text("lbl_alert"));
-        Assert.Equal(0, Count("select count(*) from ttselectionsettings where College_Name='--Select--'"));
+        var form = await OpenInstitute();
+        await form.Post("ddlbatch", ("ddlbatch", "2026"));
+        var institute = Settings(7);
+        await form.Click("btnSaveSettings", institute);
+
+        form = await WebForm.Open(Page);
+        await form.Post("ddlbatch", ("ddlbatch", "2026"));
+        var none = Settings(9);
+        await form.Click("btnSaveSettings", none);
+        Assert.Equal("Settings saved successfully", form.Text("lbl_alert"));
+        await form.Post("ddlCollege", ("ddlCollege", "7"));
+        AssertShows(form, institute);
+        await form.Post("ddlCollege", ("ddlCollege", "0"));
+        AssertShows(form, none);
     }
 }

@@ -55,7 +55,7 @@ public partial class TTSelectionSettings : System.Web.UI.Page
         if (i == 0)
         {
             sSql = "delete from ttselectionsettings ";
-            if (ddlCollege.SelectedIndex > 0)
+            if (ddlCollege.SelectedIndex >= 0)
             {
                 sSql = sSql + "where College_Name=@CollegeName";
             }
